@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class TerrainCollision : MonoBehaviour
+{
+
+
+    public GameObject FrontRight;
+
+
+    void Start()
+    {
+
+    }
+
+
+    void Update()
+    {
+        
+    }
+
+	void onCollisionEnter(Collision other)
+	{
+		Debug.Log("Trigger Method");
+	
+		// Only colliders tagged tyre get a body and a forward push; other hits are just logged.
+		if (other.collider.tag == "tyre")
+		{
+
+			Rigidbody rb;
+			rb = other.gameObject.AddComponent<Rigidbody>();
+			other.rigidbody.AddForce(transform.forward * 500);
+
+		}
+	}
+
+}
