@@ -18,7 +18,7 @@ public class TerrainCollision : MonoBehaviour
         
     }
 
-	void onCollisionEnter(Collision other)
+	void OnCollisionEnter(Collision other)
 	{
 		Debug.Log("Trigger Method");
 	
