@@ -59,7 +59,6 @@ public class collisionEntered : MonoBehaviour
 				tire.parent=null;
 				tire.parent=null;
 				tire.gameObject.AddComponent<Rigidbody>();
-				tire.gameObject.AddComponent<MeshCollider>();
 				tire.gameObject.AddComponent<MeshCollider>().convex=true;
 			}
 		}

@@ -28,7 +28,7 @@ public class TerrainCollision : MonoBehaviour
 
 			Rigidbody rb;
 			rb = other.gameObject.AddComponent<Rigidbody>();
-			other.rigidbody.AddForce(transform.forward * 500);
+			other.gameObject.GetComponent<Rigidbody>().AddForce(transform.forward * 500);
 
 		}
 	}

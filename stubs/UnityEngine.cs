@@ -40,7 +40,7 @@ namespace UnityEngine
 	public class MonoBehaviour : Component { public static void print (object message) => Debug.Log (message); }
 	public class MeshCollider : Component { public bool convex; }
 	public class Rigidbody : Component { public void AddForce (Vector3 force) => Debug.Log (gameObject.name + " pushed " + force); }
-	public class Collision : Component { public MeshCollider collider => GetComponent<MeshCollider> (); public Rigidbody rigidbody => GetComponent<Rigidbody> (); }
+	public class Collision : Component { public MeshCollider collider => GetComponent<MeshCollider> (); }
 }
 
 public class VehicleControl : UnityEngine.MonoBehaviour { }
