@@ -26,8 +26,7 @@ public class TerrainCollision : MonoBehaviour
 		if (other.collider.tag == "tyre")
 		{
 
-			Rigidbody rb;
-			rb = other.gameObject.AddComponent<Rigidbody>();
+			other.gameObject.AddComponent<Rigidbody>();
 			other.gameObject.GetComponent<Rigidbody>().AddForce(transform.forward * 500);
 
 		}
