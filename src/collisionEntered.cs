@@ -57,7 +57,6 @@ public class collisionEntered : MonoBehaviour
 			if(tire!=tyre.transform)
 			{
 				tire.parent=null;
-				tire.parent=null;
 				tire.gameObject.AddComponent<Rigidbody>();
 				tire.gameObject.AddComponent<MeshCollider>().convex=true;
 			}
